@@ -1,0 +1,3 @@
+#:project ../src
+new toner.Squeeze_Pistol.Squeeze_PistolPlugin();
+OtherLoader.OtherLoader.BundlePaths.ForEach(Console.WriteLine);
